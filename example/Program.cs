@@ -3,6 +3,7 @@
 using System;
 using System.ServiceModel;
 using Lorrero.InfrastructureSamples.KlasseService;
+using Organisation = Lorrero.InfrastructureSamples.OrganisationService;
 
 var baseAddress = (args.Length > 0 ? args[0] : "http://127.0.0.1:5080").TrimEnd('/');
 var binding = new BasicHttpBinding();
@@ -13,3 +14,10 @@ var egenskab = new EgenskabType { BrugervendtNoegleTekst = "K-1", Titel = "Eksem
 var oprettet = klasser.opret(ref header, new OpretInputType1 { AttributListe = new AttributListeType { Egenskab = new[] { egenskab } } });
 var klasse = klasser.laes(ref header, new LaesInputType { UUIDIdentifikator = oprettet.UUIDIdentifikator }).FiltreretOejebliksbillede;
 Console.WriteLine($"Klasse {klasse.ObjektType.UUIDIdentifikator}: {klasse.Registrering[0].AttributListe.Egenskab[0].Titel}");
+
+var organisationer = new ChannelFactory<Organisation.OrganisationPortType>(binding, new EndpointAddress(baseAddress + "/organisation")).CreateChannel();
+var organisationHeader = new Organisation.RequestHeaderType { TransactionUUID = Guid.NewGuid().ToString() };
+var navn = new Organisation.EgenskabType { BrugervendtNoegleTekst = "O-1", OrganisationNavn = "Eksempelkommune" };
+var organisationUuid = organisationer.opret(new Organisation.opretRequest { RequestHeader = organisationHeader, OpretInput = new Organisation.OpretInputType1 { AttributListe = new Organisation.AttributListeType { Egenskab = new[] { navn } } } }).OpretOutput.UUIDIdentifikator;
+var organisation = organisationer.laes(new Organisation.laesRequest { RequestHeader = organisationHeader, LaesInput = new Organisation.LaesInputType { UUIDIdentifikator = organisationUuid } }).LaesOutput.FiltreretOejebliksbillede;
+Console.WriteLine($"Organisation {organisation.ObjektType.UUIDIdentifikator}: {organisation.Registrering[0].AttributListe.Egenskab[0].OrganisationNavn}");

@@ -471,11 +471,11 @@ namespace Lorrero.InfrastructureSamples.KlasseService {
         
         private System.DateTime tidspunktField;
         
-        private bool tidspunktSpecifiedField;
+        private bool tidspunktFieldSpecified;
         
         private LivscyklusKodeType livscyklusKodeField;
         
-        private bool livscyklusKodeSpecifiedField;
+        private bool livscyklusKodeFieldSpecified;
         
         private UnikIdType brugerRefField;
         
@@ -502,10 +502,10 @@ namespace Lorrero.InfrastructureSamples.KlasseService {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool TidspunktSpecified {
             get {
-                return this.tidspunktSpecifiedField;
+                return this.tidspunktFieldSpecified;
             }
             set {
-                this.tidspunktSpecifiedField = value;
+                this.tidspunktFieldSpecified = value;
             }
         }
         
@@ -522,10 +522,10 @@ namespace Lorrero.InfrastructureSamples.KlasseService {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool LivscyklusKodeSpecified {
             get {
-                return this.livscyklusKodeSpecifiedField;
+                return this.livscyklusKodeFieldSpecified;
             }
             set {
-                this.livscyklusKodeSpecifiedField = value;
+                this.livscyklusKodeFieldSpecified = value;
             }
         }
         
@@ -747,7 +747,7 @@ namespace Lorrero.InfrastructureSamples.KlasseService {
         
         private AktoerTypeKodeType aktoerTypeKodeField;
         
-        private bool aktoerTypeKodeSpecifiedField;
+        private bool aktoerTypeKodeFieldSpecified;
         
         private string noteTekstField;
         
@@ -794,10 +794,10 @@ namespace Lorrero.InfrastructureSamples.KlasseService {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool AktoerTypeKodeSpecified {
             get {
-                return this.aktoerTypeKodeSpecifiedField;
+                return this.aktoerTypeKodeFieldSpecified;
             }
             set {
-                this.aktoerTypeKodeSpecifiedField = value;
+                this.aktoerTypeKodeFieldSpecified = value;
             }
         }
         
