@@ -4,6 +4,7 @@ using System;
 using System.ServiceModel;
 using Lorrero.InfrastructureSamples.KlasseService;
 using Organisation = Lorrero.InfrastructureSamples.OrganisationService;
+using Virksomhed = Lorrero.InfrastructureSamples.VirksomhedService;
 
 var baseAddress = (args.Length > 0 ? args[0] : "http://127.0.0.1:5080").TrimEnd('/');
 var binding = new BasicHttpBinding();
@@ -21,3 +22,10 @@ var navn = new Organisation.EgenskabType { BrugervendtNoegleTekst = "O-1", Organ
 var organisationUuid = organisationer.opret(new Organisation.opretRequest { RequestHeader = organisationHeader, OpretInput = new Organisation.OpretInputType1 { AttributListe = new Organisation.AttributListeType { Egenskab = new[] { navn } } } }).OpretOutput.UUIDIdentifikator;
 var organisation = organisationer.laes(new Organisation.laesRequest { RequestHeader = organisationHeader, LaesInput = new Organisation.LaesInputType { UUIDIdentifikator = organisationUuid } }).LaesOutput.FiltreretOejebliksbillede;
 Console.WriteLine($"Organisation {organisation.ObjektType.UUIDIdentifikator}: {organisation.Registrering[0].AttributListe.Egenskab[0].OrganisationNavn}");
+
+var virksomheder = new Virksomhed.VirksomhedPortTypeClient(binding, new EndpointAddress(baseAddress + "/virksomhed"));
+var virksomhedHeader = new Virksomhed.RequestHeaderType { TransactionUUID = Guid.NewGuid().ToString() };
+var virksomhedNavn = new Virksomhed.EgenskabType { BrugervendtNoegleTekst = "V-1", VirksomhedNavn = "Eksempelbageriet" };
+var virksomhedUuid = virksomheder.opret(ref virksomhedHeader, new Virksomhed.OpretInputType1 { AttributListe = new Virksomhed.AttributListeType { Egenskab = new[] { virksomhedNavn } } }).UUIDIdentifikator;
+var virksomhed = virksomheder.laes(ref virksomhedHeader, new Virksomhed.LaesInputType { UUIDIdentifikator = virksomhedUuid }).FiltreretOejebliksbillede;
+Console.WriteLine($"Virksomhed {virksomhed.ObjektType.UUIDIdentifikator}: {virksomhed.Registrering[0].AttributListe.Egenskab[0].VirksomhedNavn}");

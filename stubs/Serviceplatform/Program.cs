@@ -4,6 +4,7 @@
 //   dotnet run --project stubs/Serviceplatform -- --urls http://127.0.0.1:5080
 using Lorrero.InfrastructureSamples.KlasseService;
 using Lorrero.InfrastructureSamples.OrganisationService;
+using Lorrero.InfrastructureSamples.VirksomhedService;
 using SoapCore;
 
 namespace Lorrero.InfrastructureSamples.Serviceplatform;
@@ -19,9 +20,11 @@ public static class Program
         builder.Services.AddSoapCore();
         builder.Services.AddSingleton<KlassePortType, KlasseStandIn>();
         builder.Services.AddSingleton<OrganisationPortType, OrganisationStandIn>();
+        builder.Services.AddSingleton<VirksomhedPortType, VirksomhedStandIn>();
         var app = builder.Build();
         ((IApplicationBuilder)app).UseSoapEndpoint<KlassePortType>("/klasse", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
         ((IApplicationBuilder)app).UseSoapEndpoint<OrganisationPortType>("/organisation", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+        ((IApplicationBuilder)app).UseSoapEndpoint<VirksomhedPortType>("/virksomhed", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
         return app;
     }
 }
