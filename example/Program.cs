@@ -3,6 +3,7 @@
 using System;
 using System.ServiceModel;
 using Lorrero.InfrastructureSamples.KlasseService;
+using Indeks = Lorrero.InfrastructureSamples.SagDokumentIndeksService;
 
 var baseAddress = (args.Length > 0 ? args[0] : "http://127.0.0.1:5080").TrimEnd('/');
 var binding = new BasicHttpBinding();
@@ -13,3 +14,12 @@ var egenskab = new EgenskabType { BrugervendtNoegleTekst = "K-1", Titel = "Eksem
 var oprettet = klasser.opret(ref header, new OpretInputType1 { AttributListe = new AttributListeType { Egenskab = new[] { egenskab } } });
 var klasse = klasser.laes(ref header, new LaesInputType { UUIDIdentifikator = oprettet.UUIDIdentifikator }).FiltreretOejebliksbillede;
 Console.WriteLine($"Klasse {klasse.ObjektType.UUIDIdentifikator}: {klasse.Registrering[0].AttributListe.Egenskab[0].Titel}");
+
+var indeks = new ChannelFactory<Indeks.SagDokumentIndeksPortType>(binding, new EndpointAddress(baseAddress + "/sagdokumentindeks")).CreateChannel();
+var sagEgenskaber = new Indeks.EgenskaberType1 { Sagsnummer = "S-1", Titel = "Eksempelsag" };
+var sag = new Indeks.SagType { UUIDIdentifikator = Guid.NewGuid().ToString(), Registrering = new[] { new Indeks.RegistreringType2 { AttributListe = new Indeks.AttributListeType1 { Egenskaber = new[] { sagEgenskaber } } } } };
+indeks.importer(new Indeks.importerRequest { ImportInput = new Indeks.ImportInputType { Sag = new[] { sag } } });
+var soeg = new Indeks.SoegUdtrykType { Items = new object[] { new Indeks.EgenskaberType1 { Sagsnummer = "S-1" } }, ItemsElementName = new[] { Indeks.ItemsChoiceType.SoegSag } };
+var fundet = indeks.fremsoeg(new Indeks.fremsoegRequest { FremsoegRequest = new Indeks.FremsoegRequestType { FremsoegSagDokumentIndeksInput = new Indeks.FremsoegSagDokumentIndeksInputType { SoegUdtryk = soeg } } }).FremsoegResponse.FremsoegSagDokumentIndeksOutput;
+foreach (var billede in fundet.SagFiltreretOejebliksbillede)
+    Console.WriteLine($"Sag {billede.ObjektType.UUIDIdentifikator}: {billede.Registrering[0].AttributListe.Egenskaber[0].Titel}");

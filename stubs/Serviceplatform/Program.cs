@@ -3,6 +3,7 @@
 // services' work on objects kept in memory. Start it with
 //   dotnet run --project stubs/Serviceplatform -- --urls http://127.0.0.1:5080
 using Lorrero.InfrastructureSamples.KlasseService;
+using Lorrero.InfrastructureSamples.SagDokumentIndeksService;
 using SoapCore;
 
 namespace Lorrero.InfrastructureSamples.Serviceplatform;
@@ -17,8 +18,10 @@ public static class Program
         var builder = WebApplication.CreateBuilder(args);
         builder.Services.AddSoapCore();
         builder.Services.AddSingleton<KlassePortType, KlasseStandIn>();
+        builder.Services.AddSingleton<SagDokumentIndeksPortType, SagDokumentIndeksStandIn>();
         var app = builder.Build();
         ((IApplicationBuilder)app).UseSoapEndpoint<KlassePortType>("/klasse", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+        ((IApplicationBuilder)app).UseSoapEndpoint<SagDokumentIndeksPortType>("/sagdokumentindeks", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
         return app;
     }
 }
