@@ -14,6 +14,18 @@ public record Retur(string StatusKode, string FejlbeskedTekst)
     public static Retur Afvist(string hvorfor) => new("40", hvorfor);
 }
 
+public static class ObjektRegister
+{
+    // True when egenskab has every string field that kriterie sets.
+    public static bool Matcher(object kriterie, object egenskab)
+    {
+        if (kriterie == null) return true;
+        return kriterie.GetType().GetProperties()
+            .Where(p => p.PropertyType == typeof(string) && p.GetValue(kriterie) != null)
+            .All(p => egenskab != null && Equals(p.GetValue(kriterie), p.GetValue(egenskab)));
+    }
+}
+
 // Objects in memory, keyed by UUID, each with its registreringer, oldest first. TRegistrering is the
 // service's own registrering type; its sagdok fields (NoteTekst, Tidspunkt, LivscyklusKode) are set by name,
 // since each service namespace has its own copy of them.
@@ -74,15 +86,6 @@ public sealed class ObjektRegister<TRegistrering> where TRegistrering : class, n
             return objekter.Where(o => Vaerdi(o.Value[^1], "LivscyklusKode") != "Slettet" && match(o.Value[^1]))
                 .Select(o => o.Key).ToArray();
         }
-    }
-
-    // True when egenskab has every string field that kriterie sets.
-    public static bool Matcher(object kriterie, object egenskab)
-    {
-        if (kriterie == null) return true;
-        return kriterie.GetType().GetProperties()
-            .Where(p => p.PropertyType == typeof(string) && p.GetValue(kriterie) != null)
-            .All(p => egenskab != null && Equals(p.GetValue(kriterie), p.GetValue(egenskab)));
     }
 
     private static void Stempel(TRegistrering registrering, string kode, string note)

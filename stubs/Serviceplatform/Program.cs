@@ -5,6 +5,7 @@
 using Lorrero.InfrastructureSamples.KlasseService;
 using Lorrero.InfrastructureSamples.OrganisationService;
 using Lorrero.InfrastructureSamples.VirksomhedService;
+using Lorrero.InfrastructureSamples.SagDokumentIndeksService;
 using SoapCore;
 
 namespace Lorrero.InfrastructureSamples.Serviceplatform;
@@ -21,10 +22,15 @@ public static class Program
         builder.Services.AddSingleton<KlassePortType, KlasseStandIn>();
         builder.Services.AddSingleton<OrganisationPortType, OrganisationStandIn>();
         builder.Services.AddSingleton<VirksomhedPortType, VirksomhedStandIn>();
+        builder.Services.AddSingleton<SagDokumentIndeksPortType, SagDokumentIndeksStandIn>();
         var app = builder.Build();
-        ((IApplicationBuilder)app).UseSoapEndpoint<KlassePortType>("/klasse", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
-        ((IApplicationBuilder)app).UseSoapEndpoint<OrganisationPortType>("/organisation", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
-        ((IApplicationBuilder)app).UseSoapEndpoint<VirksomhedPortType>("/virksomhed", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+        Serve<KlassePortType>(app, "/klasse");
+        Serve<OrganisationPortType>(app, "/organisation");
+        Serve<VirksomhedPortType>(app, "/virksomhed");
+        Serve<SagDokumentIndeksPortType>(app, "/sagdokumentindeks");
         return app;
     }
+
+    private static void Serve<TContract>(IApplicationBuilder app, string path) =>
+        app.UseSoapEndpoint<TContract>(path, new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 }

@@ -51,7 +51,7 @@ public class VirksomhedStandIn : VirksomhedPortType
     public soegResponse soeg(soegRequest request)
     {
         var kriterier = request.SoegInput?.AttributListe?.Egenskab ?? Array.Empty<EgenskabType>();
-        var uuider = register.Soeg(r => kriterier.All(k => ObjektRegister<RegistreringType1>.Matcher(k, r.AttributListe?.Egenskab?.LastOrDefault())));
+        var uuider = register.Soeg(r => kriterier.All(k => ObjektRegister.Matcher(k, r.AttributListe?.Egenskab?.LastOrDefault())));
         return new soegResponse { RequestHeader = request.RequestHeader, SoegOutput = new SoegOutputType { StandardRetur = Svar(Retur.Ok), IdListe = uuider } };
     }
 
