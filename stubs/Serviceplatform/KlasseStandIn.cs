@@ -1,71 +1,25 @@
-// Part of the stand-in server: the Klasse service, on the shared rules of ObjektRegister.
+// Part of the stand-in server: the Klasse service, on the code it shares with the other registrering services.
 using Lorrero.InfrastructureSamples.KlasseService;
 
 namespace Lorrero.InfrastructureSamples.Serviceplatform;
 
-public class KlasseStandIn : KlassePortType
+public class KlasseStandIn : RegistreringStandIn<RegistreringType1, FiltreretOejebliksbilledeType>, KlassePortType
 {
-    private readonly ObjektRegister<RegistreringType1> register = new();
+    public opretResponse opret(opretRequest request) => Opret<opretResponse>(request, request.OpretInput);
 
-    public opretResponse opret(opretRequest request)
-    {
-        var uuid = register.Opret(new RegistreringType1 { AttributListe = request.OpretInput?.AttributListe, RelationListe = request.OpretInput?.RelationListe });
-        return new opretResponse { RequestHeader = request.RequestHeader, OpretOutput = new OpretOutputType { StandardRetur = Svar(Retur.Ok), UUIDIdentifikator = uuid } };
-    }
+    public importerResponse importer(importerRequest request) => Importer<importerResponse>(request, request.ImportInput?.Klasse);
 
-    public importerResponse importer(importerRequest request)
-    {
-        var klasse = request.ImportInput?.Klasse;
-        var retur = register.Importer(klasse?.UUIDIdentifikator, klasse?.Registrering);
-        return new importerResponse { RequestHeader = request.RequestHeader, ImportOutput = Basis(retur) };
-    }
+    public passiverResponse passiver(passiverRequest request) => Livscyklus<passiverResponse>(request, request.PassiverInput, "Passiveret");
 
-    public passiverResponse passiver(passiverRequest request)
-    {
-        var retur = register.Livscyklus(request.PassiverInput?.UUIDIdentifikator, "Passiveret", request.PassiverInput?.NoteTekst);
-        return new passiverResponse { RequestHeader = request.RequestHeader, PassiverOutput = Basis(retur) };
-    }
+    public laesResponse laes(laesRequest request) => Laes<laesResponse>(request, request.LaesInput?.UUIDIdentifikator);
 
-    public laesResponse laes(laesRequest request)
-    {
-        var uuid = request.LaesInput?.UUIDIdentifikator;
-        var nyeste = register.Nyeste(uuid);
-        var output = new LaesOutputType { StandardRetur = Svar(nyeste == null ? Retur.Ukendt(uuid) : Retur.Ok) };
-        if (nyeste != null) output.FiltreretOejebliksbillede = Billede(uuid, nyeste);
-        return new laesResponse { RequestHeader = request.RequestHeader, LaesOutput = output };
-    }
+    public retResponse ret(retRequest request) => Ret<retResponse>(request, request.RetInput);
 
-    public retResponse ret(retRequest request)
-    {
-        var input = request.RetInput;
-        var retur = register.Ny(input?.UUIDIdentifikator, r =>
-        {
-            r.AttributListe = input.AttributListe ?? r.AttributListe;
-            r.RelationListe = input.RelationListe ?? r.RelationListe;
-        });
-        return new retResponse { RequestHeader = request.RequestHeader, RetOutput = Basis(retur) };
-    }
+    public sletResponse slet(sletRequest request) => Livscyklus<sletResponse>(request, request.SletInput, "Slettet");
 
-    public sletResponse slet(sletRequest request)
-    {
-        var retur = register.Livscyklus(request.SletInput?.UUIDIdentifikator, "Slettet", request.SletInput?.NoteTekst);
-        return new sletResponse { RequestHeader = request.RequestHeader, SletOutput = Basis(retur) };
-    }
+    public soegResponse soeg(soegRequest request) => Soeg<soegResponse>(request, request.SoegInput?.AttributListe?.Egenskab);
 
-    public soegResponse soeg(soegRequest request)
-    {
-        var kriterier = request.SoegInput?.AttributListe?.Egenskab ?? Array.Empty<EgenskabType>();
-        var uuider = register.Soeg(r => kriterier.All(k => ObjektRegister.Matcher(k, r.AttributListe?.Egenskab?.LastOrDefault())));
-        return new soegResponse { RequestHeader = request.RequestHeader, SoegOutput = new SoegOutputType { StandardRetur = Svar(Retur.Ok), IdListe = uuider } };
-    }
-
-    public listResponse list(listRequest request)
-    {
-        var billeder = (request.ListInput?.UUIDIdentifikator ?? Array.Empty<string>())
-            .Select(uuid => (uuid, nyeste: register.Nyeste(uuid))).Where(o => o.nyeste != null)
-            .Select(o => Billede(o.uuid, o.nyeste)).ToArray();
-        return new listResponse { RequestHeader = request.RequestHeader, ListOutput = new ListOutputType1 { StandardRetur = Svar(Retur.Ok), FiltreretOejebliksbillede = billeder } };
-    }
+    public listResponse list(listRequest request) => List<listResponse>(request, request.ListInput?.UUIDIdentifikator);
 
     public Task<opretResponse> opretAsync(opretRequest request) => Task.FromResult(opret(request));
 
@@ -82,11 +36,4 @@ public class KlasseStandIn : KlassePortType
     public Task<soegResponse> soegAsync(soegRequest request) => Task.FromResult(soeg(request));
 
     public Task<listResponse> listAsync(listRequest request) => Task.FromResult(list(request));
-
-    private static FiltreretOejebliksbilledeType Billede(string uuid, RegistreringType1 registrering) =>
-        new() { ObjektType = new SagDokObjektType { UUIDIdentifikator = uuid }, Registrering = new[] { registrering } };
-
-    private static BasicOutputType Basis(Retur retur) => new() { StandardRetur = Svar(retur) };
-
-    private static StandardReturType Svar(Retur retur) => new() { StatusKode = retur.StatusKode, FejlbeskedTekst = retur.FejlbeskedTekst };
 }
