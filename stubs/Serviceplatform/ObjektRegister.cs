@@ -1,5 +1,4 @@
 // Part of the stand-in server: the rules that the Klasse, Organisation and Virksomhed stand-ins share.
-using System.Reflection;
 using System.Xml.Serialization;
 
 namespace Lorrero.InfrastructureSamples.Serviceplatform;
