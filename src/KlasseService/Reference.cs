@@ -41,6 +41,8 @@ namespace Lorrero.InfrastructureSamples.KlasseService {
         Passiveret,
         
         Slettet,
+        
+        Rettet,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -51,5 +51,7 @@ namespace Lorrero.InfrastructureSamples.OrganisationService {
         Passiveret,
         
         Slettet,
+        
+        Rettet,
     }
 }

@@ -37,6 +37,9 @@ namespace Lorrero.InfrastructureSamples.SagDokumentIndeksService {
         
         /// <remarks/>
         Slettet,
+        
+        /// <remarks/>
+        Rettet,
     }
     
     /// <remarks/>

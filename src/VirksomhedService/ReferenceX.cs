@@ -19,6 +19,9 @@ namespace Lorrero.InfrastructureSamples.VirksomhedService {
         
         /// <remarks/>
         Slettet,
+        
+        /// <remarks/>
+        Rettet,
     }
     
     /// <remarks/>

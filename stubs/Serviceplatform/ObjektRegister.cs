@@ -72,6 +72,8 @@ public sealed class ObjektRegister<TRegistrering> where TRegistrering : class, n
 
     public Retur Livscyklus(string uuid, string kode, string note) => Ny(uuid, r => Stempel(r, kode, note));
 
+    public Retur Ret(string uuid, Action<TRegistrering> aendring) => Ny(uuid, r => { aendring(r); Saet(r, "LivscyklusKode", "Rettet"); });
+
     public TRegistrering Nyeste(string uuid)
     {
         lock (laas) return uuid != null && objekter.TryGetValue(uuid, out var liste) ? liste[^1] : null;

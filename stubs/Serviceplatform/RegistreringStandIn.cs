@@ -30,11 +30,11 @@ public abstract class RegistreringStandIn<TRegistrering, TBillede>
         return Svar<TResponse>(request, register.Livscyklus((string)uuidNote?.UUIDIdentifikator, kode, (string)uuidNote?.NoteTekst));
     }
 
-    // A new registrering in which the input's lists that are set replace the current ones.
+    // A new registrering, Rettet, in which the input's lists that are set replace the current ones.
     protected TResponse Ret<TResponse>(object request, object input) where TResponse : new()
     {
         var uuid = (string)((dynamic)input)?.UUIDIdentifikator;
-        return Svar<TResponse>(request, register.Ny(uuid, registrering => Overtag(input, registrering)));
+        return Svar<TResponse>(request, register.Ret(uuid, registrering => Overtag(input, registrering)));
     }
 
     protected TResponse Laes<TResponse>(object request, string uuid) where TResponse : new()

@@ -73,7 +73,7 @@ public class KlasseTests
         var registrering = Laes(uuid);
         Assert.Equal("Efter", registrering.AttributListe.Egenskab[0].Titel);
         Assert.Equal("facet-2", registrering.RelationListe.Facet.ReferenceID.Item);
-        Assert.Equal(LivscyklusKodeType.Opstaaet, registrering.LivscyklusKode);
+        Assert.Equal(LivscyklusKodeType.Rettet, registrering.LivscyklusKode);
     }
 
     [Fact]

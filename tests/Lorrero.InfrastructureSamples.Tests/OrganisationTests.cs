@@ -71,6 +71,7 @@ public class OrganisationTests
         Assert.Equal("20", output.StandardRetur.StatusKode);
         Assert.Equal(GyldighedStatusKodeType.Aktiv, Laes(uuid).TilstandListe.Gyldighed[0].GyldighedStatusKode);
         Assert.Equal("Før", Laes(uuid).AttributListe.Egenskab[0].OrganisationNavn);
+        Assert.Equal(LivscyklusKodeType.Rettet, Laes(uuid).LivscyklusKode);
     }
 
     [Fact]

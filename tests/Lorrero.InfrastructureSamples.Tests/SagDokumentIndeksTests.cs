@@ -88,10 +88,12 @@ public class SagDokumentIndeksTests
         var sag = Sag(id, "Før");
         Importer(new[] { sag });
         sag.Registrering[0].AttributListe.Egenskaber[0].Titel = "Efter";
+        (sag.Registrering[0].LivscyklusKode, sag.Registrering[0].LivscyklusKodeSpecified) = (LivscyklusKodeType.Rettet, true);
 
         Assert.Equal("20", Opdater(new[] { sag }));
 
         Assert.Equal(Uuider(sag), Fundne(Udtryk(AndOrType.AND, SoegSag(id, "Efter"))));
+        Assert.Equal(LivscyklusKodeType.Rettet, Fremsoeg(Udtryk(AndOrType.AND, SoegSag(id))).SagFiltreretOejebliksbillede.Single().Registrering.Single().LivscyklusKode);
         Assert.Empty(Fundne(Udtryk(AndOrType.AND, SoegSag(id, "Før"))));
     }
 

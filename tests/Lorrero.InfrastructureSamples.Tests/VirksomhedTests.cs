@@ -51,6 +51,7 @@ public class VirksomhedTests
         client.ret(ref header, new RetInputType1 { UUIDIdentifikator = uuid, AttributListe = Attributter("V-2", "Efter") });
 
         Assert.Equal("Efter", Laes(uuid).AttributListe.Egenskab[0].VirksomhedNavn);
+        Assert.Equal(LivscyklusKodeType.Rettet, Laes(uuid).LivscyklusKode);
     }
 
     [Fact]
