@@ -55,24 +55,23 @@ public sealed class ObjektRegister<TRegistrering> where TRegistrering : class, n
         return Retur.Ok;
     }
 
-    // A new registrering: a copy of the newest, changed by aendring, with no note and Tidspunkt now.
-    public Retur Ny(string uuid, Action<TRegistrering> aendring)
+    // A new registrering: a copy of the newest with LivscyklusKode kode, no note and Tidspunkt now, changed by aendring.
+    private Retur Ny(string uuid, string kode, Action<TRegistrering> aendring)
     {
         lock (laas)
         {
             if (uuid == null || !objekter.TryGetValue(uuid, out var liste)) return Retur.Ukendt(uuid);
             var ny = Kopi(liste[^1]);
-            Saet(ny, "NoteTekst", null);
+            Stempel(ny, kode, null);
             aendring(ny);
-            Saet(ny, "Tidspunkt", DateTime.Now);
             liste.Add(ny);
         }
         return Retur.Ok;
     }
 
-    public Retur Livscyklus(string uuid, string kode, string note) => Ny(uuid, r => Stempel(r, kode, note));
+    public Retur Livscyklus(string uuid, string kode, string note) => Ny(uuid, kode, r => Saet(r, "NoteTekst", note));
 
-    public Retur Ret(string uuid, Action<TRegistrering> aendring) => Ny(uuid, r => { aendring(r); Saet(r, "LivscyklusKode", "Rettet"); });
+    public Retur Ret(string uuid, Action<TRegistrering> aendring) => Ny(uuid, "Rettet", aendring);
 
     public TRegistrering Nyeste(string uuid)
     {
